@@ -7,7 +7,7 @@ namespace CompOverlays
 {
     public class CompOverlays : ThingComp
     {
-        public new CompProperties_Overlays Props => (CompProperties_Overlays) props;
+        public CompProperties_Overlays Props => (CompProperties_Overlays) props;
 
         public override void PostDraw()
         {
